@@ -1,6 +1,7 @@
 using System.ServiceModel.Dispatcher;
 using System.ServiceModel.Channels;
 using System.ServiceModel;
+using System.ServiceModel.Description;
 
 
 namespace MessageLogging
@@ -11,7 +12,7 @@ namespace MessageLogging
     /// can replace each other's recorded request or reply.
     /// </summary>
     class ClientMessageLogger
-        : IClientMessageInspector
+        : IClientMessageInspector, IEndpointBehavior
     {  
         public void AfterReceiveReply(ref System.ServiceModel.Channels.Message reply, object correlationState)
         {
@@ -23,5 +24,16 @@ namespace MessageLogging
             // Null becomes the correlationState later passed to AfterReceiveReply.
             return null;
         }
+
+        public void ApplyClientBehavior(ServiceEndpoint endpoint, ClientRuntime clientRuntime)
+        {
+            clientRuntime.MessageInspectors.Add(this);
+        }
+
+        public void AddBindingParameters(ServiceEndpoint endpoint, BindingParameterCollection bindingParameters) { }
+
+        public void ApplyDispatchBehavior(ServiceEndpoint endpoint, EndpointDispatcher endpointDispatcher) { }
+
+        public void Validate(ServiceEndpoint endpoint) { }
     }
 }

@@ -203,4 +203,84 @@ namespace TalteTor.WsCovidInserimento {
             return false;
         }
     }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://inserimentotestsierologicorichiesta.xsd.sanita.finanze.it")]
+    public class opzioniType {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://inserimentotestsierologicoricevuta.xsd.sanita.finanze.it")]
+    public class InserimentoTestSierologicoRicevuta {
+        
+        private string esitoField;
+        
+        private string descrizioneEsitoField;
+        
+        private string protocolloField;
+        
+        /// <remarks/>
+        public string esito {
+            get {
+                return this.esitoField;
+            }
+            set {
+                this.esitoField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string descrizioneEsito {
+            get {
+                return this.descrizioneEsitoField;
+            }
+            set {
+                this.descrizioneEsitoField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string protocollo {
+            get {
+                return this.protocolloField;
+            }
+            set {
+                this.protocolloField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.4084.0")]
+    public delegate void inserimentoTestSierologicoCompletedEventHandler(object sender, inserimentoTestSierologicoCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.4084.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class inserimentoTestSierologicoCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal inserimentoTestSierologicoCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public InserimentoTestSierologicoRicevuta Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((InserimentoTestSierologicoRicevuta)(this.results[0]));
+            }
+        }
+    }
 }

@@ -889,4 +889,29 @@ namespace TalteTor.WsEsenzioneAssistito {
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.laitspa.it/sanita/dto/medici")]
     public partial class medicoCategoria : codifica {
     }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1590.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.solretor.it/sanita/dto/persone")]
+    public enum sesso {
+        
+        M,
+        
+        F,
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1590.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.solretor.it/sanita/dto")]
+    public enum messageLevel {
+        
+        INFO,
+        
+        WARNING,
+        
+        ERROR,
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1590.0")]
+    public delegate void ricercaCompletedEventHandler(object sender, ricercaCompletedEventArgs e);
 }

@@ -145,6 +145,8 @@ namespace TalteTor.WsEsenzioneAssistito {
         
         private pazienteEsenzione[] esenzioniField;
         
+        private global::TalteTor.WsAssistito.pazienteVaccinazioneCovid vaccinazioneCovidField;
+        
         /// <remarks/>
         public string id {
             get {
@@ -849,6 +851,16 @@ namespace TalteTor.WsEsenzioneAssistito {
             }
             set {
                 this.esenzioniField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public global::TalteTor.WsAssistito.pazienteVaccinazioneCovid vaccinazioneCovid {
+            get {
+                return this.vaccinazioneCovidField;
+            }
+            set {
+                this.vaccinazioneCovidField = value;
             }
         }
     }

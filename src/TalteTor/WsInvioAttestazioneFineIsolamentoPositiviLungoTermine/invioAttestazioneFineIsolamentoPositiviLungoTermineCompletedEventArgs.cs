@@ -15,4 +15,13 @@ namespace TalteTor.WsInvioAttestazioneFineIsolamentoPositiviLungoTermine {
             }
         }
     }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3752.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://invioattestazionefineisolamentopositivilungotermine.xsd.sanita.finanze.it")]
+    public partial class InvioAttestazioneFineIsolamentoPositiviLungoTermineRicevuta {
+    }
 }

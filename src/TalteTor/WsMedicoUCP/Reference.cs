@@ -646,4 +646,376 @@ namespace TalteTor.WsMedicoUCP {
             }
         }
     }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1590.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.solretor.it/medbase/ws/operatori")]
+    public class esitoRicercaMediciUCP {
+        
+        private int codiceEsitoField;
+        
+        private string descrizioneEsitoField;
+        
+        private codedMessage[] messaggiField;
+        
+        private medico[] mediciField;
+        
+        private parametriRicercaMediciUCP parametriField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int codiceEsito {
+            get {
+                return this.codiceEsitoField;
+            }
+            set {
+                this.codiceEsitoField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string descrizioneEsito {
+            get {
+                return this.descrizioneEsitoField;
+            }
+            set {
+                this.descrizioneEsitoField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlArrayAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlArrayItemAttribute("messaggio", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=false)]
+        public codedMessage[] messaggi {
+            get {
+                return this.messaggiField;
+            }
+            set {
+                this.messaggiField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlArrayAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlArrayItemAttribute("medico", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=false)]
+        public medico[] medici {
+            get {
+                return this.mediciField;
+            }
+            set {
+                this.mediciField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public parametriRicercaMediciUCP parametri {
+            get {
+                return this.parametriField;
+            }
+            set {
+                this.parametriField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1590.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.solretor.it/sanita/dto/medici")]
+    public class medico {
+        
+        private string idField;
+        
+        private string codiceFiscaleField;
+        
+        private string cognomeField;
+        
+        private string nomeField;
+        
+        private sesso sessoField;
+        
+        private bool sessoFieldSpecified;
+        
+        private medicoCategoria categoriaField;
+        
+        private codifica aslField;
+        
+        private codifica distrettoField;
+        
+        private codifica strutturaField;
+        
+        private ambulatorio[] ambulatoriField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        public string id {
+            get {
+                return this.idField;
+            }
+            set {
+                this.idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.solretor.it/sanita/dto/persone", DataType="token")]
+        public string codiceFiscale {
+            get {
+                return this.codiceFiscaleField;
+            }
+            set {
+                this.codiceFiscaleField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.solretor.it/sanita/dto/persone")]
+        public string cognome {
+            get {
+                return this.cognomeField;
+            }
+            set {
+                this.cognomeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.solretor.it/sanita/dto/persone")]
+        public string nome {
+            get {
+                return this.nomeField;
+            }
+            set {
+                this.nomeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.solretor.it/sanita/dto/persone")]
+        public sesso sesso {
+            get {
+                return this.sessoField;
+            }
+            set {
+                this.sessoField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool sessoSpecified {
+            get {
+                return this.sessoFieldSpecified;
+            }
+            set {
+                this.sessoFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        public medicoCategoria categoria {
+            get {
+                return this.categoriaField;
+            }
+            set {
+                this.categoriaField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public codifica asl {
+            get {
+                return this.aslField;
+            }
+            set {
+                this.aslField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public codifica distretto {
+            get {
+                return this.distrettoField;
+            }
+            set {
+                this.distrettoField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public codifica struttura {
+            get {
+                return this.strutturaField;
+            }
+            set {
+                this.strutturaField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlArrayItemAttribute(IsNullable=false)]
+        public ambulatorio[] ambulatori {
+            get {
+                return this.ambulatoriField;
+            }
+            set {
+                this.ambulatoriField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1590.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.solretor.it/sanita/dto/medici")]
+    public class medicoCategoria : codifica {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1590.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.solretor.it/sanita/dto")]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(medicoCategoria))]
+    public class codifica {
+        
+        private string codiceField;
+        
+        private string ValueField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="token")]
+        public string codice {
+            get {
+                return this.codiceField;
+            }
+            set {
+                this.codiceField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlTextAttribute()]
+        public string Value {
+            get {
+                return this.ValueField;
+            }
+            set {
+                this.ValueField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1590.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.solretor.it/sanita/dto")]
+    public class codedMessage {
+        
+        private string codiceField;
+        
+        private messageLevel levelField;
+        
+        private string ValueField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="token")]
+        public string codice {
+            get {
+                return this.codiceField;
+            }
+            set {
+                this.codiceField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public messageLevel level {
+            get {
+                return this.levelField;
+            }
+            set {
+                this.levelField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlTextAttribute()]
+        public string Value {
+            get {
+                return this.ValueField;
+            }
+            set {
+                this.ValueField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1590.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.solretor.it/sanita/dto")]
+    public enum messageLevel {
+        
+        /// <remarks/>
+        INFO,
+        
+        /// <remarks/>
+        WARNING,
+        
+        /// <remarks/>
+        ERROR,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1590.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.solretor.it/sanita/dto/persone")]
+    public enum sesso {
+        
+        /// <remarks/>
+        M,
+        
+        /// <remarks/>
+        F,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1590.0")]
+    public delegate void ricercaCompletedEventHandler(object sender, ricercaCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1590.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class ricercaCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal ricercaCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public esitoRicercaMediciUCP Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((esitoRicercaMediciUCP)(this.results[0]));
+            }
+        }
+    }
 }

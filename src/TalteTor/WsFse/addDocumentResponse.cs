@@ -1,0 +1,43 @@
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Xml.Serialization;
+
+namespace TalteTor.WsFse
+{
+    [GeneratedCode("System.Xml", "4.6.1099.0")]
+    [Serializable]
+    [DebuggerStepThrough]
+    [DesignerCategory("code")]
+    [XmlType(Namespace = "http://services.fse.ised.it/")]
+    public class addDocumentResponse : INotifyPropertyChanged
+    {
+        private receipt returnField;
+
+        [XmlElement(Form = System.Xml.Schema.XmlSchemaForm.Unqualified, Order = 0)]
+        public receipt @return
+        {
+            get
+            {
+                return returnField;
+            }
+            set
+            {
+                returnField = value;
+                RaisePropertyChanged("return");
+            }
+        }
+
+        public event PropertyChangedEventHandler PropertyChanged;
+
+        protected void RaisePropertyChanged(string propertyName)
+        {
+            PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null))
+            {
+                propertyChanged(this, new PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+}
