@@ -94,7 +94,6 @@ namespace ServiziRegionali
         private readonly List<Vaccinazione> vaccinazioni = new List<Vaccinazione>();
         private readonly List<InserimentoTestSierologicoRichiesta> testSierologici = new List<InserimentoTestSierologicoRichiesta>();
         private readonly List<Documento> documenti = new List<Documento>();
-        private readonly List<ownResponsibilityDocument> responsabilita = new List<ownResponsibilityDocument>();
         private readonly List<message> notifiche = new List<message>();
 
         public Server(Dati dati)
@@ -258,9 +257,14 @@ namespace ServiziRegionali
             return DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture);
         }
 
+        private paziente Paziente(string codiceFiscale)
+        {
+            return dati.pazienti.FirstOrDefault(x => Uguali(x.codiceFiscale, codiceFiscale));
+        }
+
         private object RicercaEsenzioni(parametriRicercaEsenzioniAssistito p, string utente)
         {
-            paziente trovato = dati.pazienti.FirstOrDefault(x => Uguali(x.codiceFiscale, p.codiceFiscale));
+            paziente trovato = Paziente(p.codiceFiscale);
             if (trovato == null)
                 return new esitoRicercaEsenzioniAssistito { codiceEsito = 1, descrizioneEsito = "Nessun assistito con codice fiscale " + p.codiceFiscale, parametri = p };
             paziente copia = Converti<paziente>(trovato);
@@ -352,7 +356,7 @@ namespace ServiziRegionali
         private dettaglioAssistitoVaccinazione ConAssistito(dettaglioVaccinazione v)
         {
             dettaglioAssistitoVaccinazione d = Converti<dettaglioAssistitoVaccinazione>(v);
-            paziente p = dati.pazienti.FirstOrDefault(x => Uguali(x.codiceFiscale, v.codiceFiscaleAssistito));
+            paziente p = Paziente(v.codiceFiscaleAssistito);
             if (p != null)
             {
                 d.nomeAssistito = p.nome;
@@ -446,7 +450,6 @@ namespace ServiziRegionali
         {
             if (r.arg0 == null || string.IsNullOrEmpty(r.arg0.patientId) || string.IsNullOrEmpty(r.arg0.medicalRequestorId))
                 throw new InvalidOperationException("Medico e assistito sono richiesti");
-            responsabilita.Add(r.arg0);
             documentId id = new documentId { iud = Guid.NewGuid().ToString(), authorityId = utente };
             Notifica("registerOwnResponsibility", r.arg0.patientId, id);
             return new registerOwnResponsibilityResponse { @return = new receipt { documentId = id } };
