@@ -1,5 +1,7 @@
 using System;
 using System.IO;
+using System.Reflection;
+using System.Runtime.InteropServices;
 using HealthServices.Gateway;
 using TalteTor.Properties;
 using Xunit;
@@ -16,6 +18,15 @@ namespace TalteTor.Tests
 
             Assert.Matches("^[0-9a-f]{32}$", token);
             Assert.Equal("4", Servizi.Xml(gateway.GetCodiciRao(token, string.Empty, string.Empty)).Root.Attribute("totale").Value);
+        }
+
+        [Fact]
+        public void The_dual_interface_is_exported_to_com()
+        {
+            // What the type library exporter asks of a type: public, and not hidden from COM.
+            Assert.True(typeof(IHealthServiceGateway).IsPublic);
+            Assert.True(typeof(IHealthServiceGateway).GetCustomAttribute<ComVisibleAttribute>().Value);
+            Assert.Contains(typeof(IHealthServiceGateway), typeof(HealthServiceGateway).GetInterfaces());
         }
 
         [Fact]

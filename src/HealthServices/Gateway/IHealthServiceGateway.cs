@@ -10,7 +10,7 @@ namespace HealthServices.Gateway
     /// </summary>
     [ComVisible(true)]
     [InterfaceType(ComInterfaceType.InterfaceIsDual)]
-    internal interface IHealthServiceGateway
+    public interface IHealthServiceGateway
     {
         /// <summary>
         /// Results come back as a string rather than structured types, which keeps the signature
