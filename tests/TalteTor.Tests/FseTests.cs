@@ -18,6 +18,14 @@ namespace TalteTor.Tests
             gateway = Servizi.Gateway(out token);
         }
 
+        /// <summary>
+        /// The notification, among those waiting, of the document or responsibility with that iud.
+        /// </summary>
+        private XElement Notifica(string iud)
+        {
+            return Servizi.Xml(gateway.RiceviNotifiche(token, string.Empty)).Root.Elements().Single(m => m.Descendants().Any(e => e.Value == iud && e.Name.LocalName == "iud"));
+        }
+
         [Fact]
         public void A_sent_document_is_found_fetched_back_whole_and_notified()
         {
@@ -30,7 +38,7 @@ namespace TalteTor.Tests
             Assert.Contains(iud, Servizi.Testi(Servizi.Xml(gateway.RicercaDocumenti(token, "BNCGNN90E45L219Z", string.Empty)), "iud"));
             string contenuto = Servizi.Testi(Servizi.Xml(gateway.RetrieveDocumento(token, iud, string.Empty)), "content").Single();
             Assert.Equal(File.ReadAllBytes(cda), Convert.FromBase64String(contenuto));
-            XElement notifica = Servizi.Xml(gateway.RiceviNotifiche(token, string.Empty)).Root.Elements().Single(m => m.Descendants().Any(e => e.Value == iud && e.Name.LocalName == "iud"));
+            XElement notifica = Notifica(iud);
             Assert.Equal("BNCGNN90E45L219Z", notifica.Element("patientId").Value);
             Assert.Contains("<addDocumentResponse", File.ReadAllText(log));
         }
@@ -46,7 +54,7 @@ namespace TalteTor.Tests
         {
             string iud = Servizi.Testi(Servizi.Xml(gateway.AssunzioneResponsabilita(token, "MDCPLA70A01H501A", "VRDLGU75C15F205X", string.Empty)), "iud").Single();
 
-            XElement notifica = Servizi.Xml(gateway.RiceviNotifiche(token, string.Empty)).Root.Elements().Single(m => m.Descendants().Any(e => e.Value == iud && e.Name.LocalName == "iud"));
+            XElement notifica = Notifica(iud);
             Assert.Equal("registerOwnResponsibility", notifica.Element("topic").Value);
             Assert.Equal("VRDLGU75C15F205X", notifica.Element("patientId").Value);
         }
